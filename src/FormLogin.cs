@@ -841,9 +841,6 @@ namespace ABM
             newcaption = READ_VALUE(sLanguage, "YOUTUBEREADYTOGOCAM00008", inipath, "-1");
             this.checkBox2.Text = newcaption;
 
-            newcaption = READ_VALUE(sLanguage, "YOUTUBEREADYTOGOCAM00009", inipath, "-1");
-            this.checkBox2.Text = newcaption;
-
             newcaption = READ_VALUE(sLanguage, "YOUTUBEREADYTOGOCAM00051", inipath, "-1");
             this.button6.Text = newcaption;
 
@@ -1050,7 +1047,7 @@ namespace ABM
 
             try
             {
-                s1test = _security.Decrypt(spassword, sk2);
+                s1test = _security.Decrypt(spassword, s1);
             }
             catch
             {
